@@ -10,4 +10,11 @@ namespace Facepunch
 		/// </summary>
 		public static Pool.PoolCollection<T> Collection { get; set; }
 	}
+
+	public static class Pool
+	{
+		public class PoolCollection<T> where T : class
+		{
+		}
+	}
 }
