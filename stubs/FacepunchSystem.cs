@@ -7,7 +7,7 @@ using static Il2CppInterop.Runtime.Runtime.Natives;
 
 namespace Il2CppInterop.Runtime.Runtime
 {
-	internal static class FacepunchSystem
+	internal static unsafe class FacepunchSystem
 	{
 		private const string Dll = "Facepunch.System.dll";
 
@@ -23,6 +23,87 @@ namespace Il2CppInterop.Runtime.Runtime
 			RegisterDeque();
 			RegisterListDictionary();
 			RegisterListHashSet();
+			RegisterIntrusive();
+			Add(new NativeClass(Dll, "Facepunch", "ByteArrayStream", Find("mscorlib.dll", "System.IO", "Stream")).Field("_data").Field("_base").Field("_length").Field("_position")
+				.Method(Token + 519, "get_CanRead", 0, (self, args) => BoxBool(true))
+				.Method(Token + 520, "get_CanSeek", 0, (self, args) => BoxBool(true))
+				.Method(Token + 521, "get_CanWrite", 0, (self, args) => BoxBool(true))
+				.Method(Token + 522, "get_Length", 0, (self, args) => BoxLong(self["_length"]))
+				.Method(Token + 523, "get_Position", 0, (self, args) => BoxLong(self["_position"]))
+				.Method(Token + 525, ".ctor", 0, (self, args) => Zero(() => self.Set("_data", NewArray(Mscorlib.Byte, 0))))
+				.Method(Token + 526, "SetData", 3, (self, args) => Zero(() =>
+				{
+					self.Set("_data", args[0]);
+					self["_base"] = ReadInt(args[1]);
+					self["_length"] = ReadInt(args[2]);
+					self["_position"] = 0;
+				}))
+				.Method(Token + 528, "ReadByte", 0, (self, args) => BoxInt(self["_position"] < self["_length"] ? *(byte*)Element(self.Ref("_data"), self["_base"] + self["_position"]++) : -1))
+				.Method(Token + 532, "Flush", 0, (self, args) => IntPtr.Zero));
+			Add(new NativeClass(Dll, "Cpp2IlInjected", "AnalysisFailedException", Mscorlib.Exception)
+				.Method(0, ".ctor", 1, (self, args) => Zero(() => self.Set("_message", args[0]))));
+		}
+
+		/// <summary>
+		/// The intrusive list and heap keep their items linked through the items' own interface
+		/// methods; the immutable stack is an interface the game implements.
+		/// </summary>
+		private static void RegisterIntrusive()
+		{
+			Add(new NativeClass(Dll, "", "IImmutableStack`1", null)
+				.Method(Token + 335, "get_Count", 0, null).Method(Token + 336, "Push", 1, null).Method(Token + 337, "Pop", 0, null).Method(Token + 338, "Peek", 0, null));
+			Add(new NativeClass(Dll, "", "ILinkedListNode`1", null).Method(Token + 351, "get_next", 0, null).Method(Token + 352, "set_next", 1, null));
+			Add(new NativeClass(Dll, "", "IMinHeapNode`1", null)
+				.Method(Token + 356, "get_child", 0, null).Method(Token + 357, "set_child", 1, null).Method(Token + 358, "get_order", 0, null));
+			Add(new NativeClass(Dll, "", "IntrusiveLinkedList`1", Mscorlib.Object, true).Field("head")
+				.Method(Token + 348, "get_Empty", 0, (self, args) => BoxBool(self.Ref("head") == IntPtr.Zero))
+				.Method(Token + 349, "Add", 1, (self, args) => Zero(() =>
+				{
+					CallVirtual(args[0], "set_next", self.Ref("head"));
+					self.Set("head", args[0]);
+				}))
+				.Method(Token + 350, "Pop", 0, (self, args) =>
+				{
+					IntPtr head = Head(self);
+					self.Set("head", CallVirtual(head, "get_next"));
+					return head;
+				}));
+			Add(new NativeClass(Dll, "", "IntrusiveMinHeap`1", Mscorlib.Object, true).Field("head")
+				.Method(Token + 353, "get_Empty", 0, (self, args) => BoxBool(self.Ref("head") == IntPtr.Zero))
+				.Method(Token + 354, "Add", 1, (self, args) => Zero(() => AddToHeap(self, args[0])))
+				.Method(Token + 355, "Pop", 0, (self, args) =>
+				{
+					IntPtr head = Head(self);
+					self.Set("head", CallVirtual(head, "get_child"));
+					return head;
+				}));
+		}
+
+		private static IntPtr Head(NativeObject self)
+		{
+			IntPtr head = self.Ref("head");
+			return head != IntPtr.Zero ? head : throw new InvalidOperationException("The " + self.Class.Name + " is empty.");
+		}
+
+		private static int Order(IntPtr node) => ReadInt(CallVirtual(node, "get_order") + 16);
+
+		/// <summary>Links the item into the child chain after every node of a lower or equal order.</summary>
+		private static void AddToHeap(NativeObject heap, IntPtr item)
+		{
+			IntPtr head = heap.Ref("head");
+			if (head == IntPtr.Zero || Order(item) < Order(head))
+			{
+				CallVirtual(item, "set_child", head);
+				heap.Set("head", item);
+				return;
+			}
+			IntPtr node = head;
+			for (IntPtr next = CallVirtual(node, "get_child"); next != IntPtr.Zero && Order(next) <= Order(item); next = CallVirtual(node, "get_child"))
+			{
+				node = next;
+			}
+			CallVirtual(item, "set_child", CallVirtual(node, "get_child"));
+			CallVirtual(node, "set_child", item);
 		}
 
 		private static IntPtr NewBufferList(NativeClass type, int capacity)
