@@ -119,4 +119,15 @@ public class CollectionTests
 		Assert.Equal("x", values.Current);
 		values.Dispose();
 	}
+
+	[Fact]
+	public void UnsetNativeReferencesReadAsNull()
+	{
+		ListDictionary<int, int> dict = new ListDictionary<int, int>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ListDictionary<int, int>>.NativeClassPtr));
+		Assert.Equal((null, null, null, null), (dict.key2idx, dict.keys, dict.Keys, dict.Values));
+		ListHashSet<int> set = new ListHashSet<int>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ListHashSet<int>>.NativeClassPtr));
+		Assert.Equal((null, null, null), (set.val2idx, set.vals, set.Values));
+		Assert.Null(new Deque<int>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Deque<int>>.NativeClassPtr)).buffer);
+		Assert.Throws<NullReferenceException>(() => new Deque<int>(IntPtr.Zero).Count);
+	}
 }
