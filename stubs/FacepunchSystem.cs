@@ -19,7 +19,7 @@ namespace Il2CppInterop.Runtime.Runtime
 		{
 			bufferList = Add(new NativeClass(Dll, "", "BufferList`1", Mscorlib.Object).Field("buffer").Field("count")
 				.Method(0, "get_Count", 0, (self, args) => BoxInt(self["count"]))
-				.Method(0, "get_Item", 1, (self, args) => Load(self.T, Slot(self.Ref("buffer"), ReadInt(args[0]), self["count"]))));
+				.Method(0, "get_Item", 1, (self, args) => Load(self.T, Slot(self, ReadInt(args[0])))));
 			RegisterDeque();
 			RegisterListDictionary();
 			RegisterListHashSet();
@@ -115,10 +115,10 @@ namespace Il2CppInterop.Runtime.Runtime
 
 		private static int Count(IntPtr list) => NativeObject.Of(list)["count"];
 
-		/// <summary>The slot of item index of a buffer holding count items.</summary>
-		private static IntPtr Slot(IntPtr buffer, int index, int count)
+		/// <summary>The slot of a BufferList's item index.</summary>
+		private static IntPtr Slot(NativeObject list, int index)
 		{
-			return index >= 0 && index < count ? Element(buffer, index) : throw new ArgumentOutOfRangeException(nameof(index));
+			return index >= 0 && index < list["count"] ? Element(list.Ref("buffer"), index) : throw new ArgumentOutOfRangeException(nameof(index));
 		}
 
 		private static void ClearList(IntPtr list)
@@ -263,8 +263,8 @@ namespace Il2CppInterop.Runtime.Runtime
 				return false;
 			}
 			IntPtr current = iterator.Addr("<>2__current");
-			Store(keys.T, current, ArgAt(keys.T, Slot(keys.Ref("buffer"), i, keys["count"])));
-			Store(vals.T, current + 8, ArgAt(vals.T, Slot(vals.Ref("buffer"), i, vals["count"])));
+			Store(keys.T, current, ArgAt(keys.T, Slot(keys, i)));
+			Store(vals.T, current + 8, ArgAt(vals.T, Slot(vals, i)));
 			iterator["<>1__state"] = 1;
 			return true;
 		}
@@ -274,7 +274,7 @@ namespace Il2CppInterop.Runtime.Runtime
 			NativeClass enumerator = new NativeClass(Dll, "", "Enumerator", Mscorlib.Object, true).Field("list").Field("index")
 				.Method(Token + 619, "MoveNext", 0, (self, args) => BoxBool(++self["index"] < Count(self.Ref("list"))))
 				.Method(Token + 620, "Reset", 0, (self, args) => Zero(() => self["index"] = -1))
-				.Method(Token + 621, "get_Current", 0, (self, args) => Load(self.T, Slot(NativeObject.Of(self.Ref("list")).Ref("buffer"), self["index"], Count(self.Ref("list")))))
+				.Method(Token + 621, "get_Current", 0, (self, args) => Load(self.T, Slot(NativeObject.Of(self.Ref("list")), self["index"])))
 				.Method(Token + 623, "Dispose", 0, (self, args) => IntPtr.Zero);
 			Add(new NativeClass(Dll, "", "ListHashSet`1", Mscorlib.Object).Field("val2idx").Field("idx2val").Field("vals").Nest(enumerator)
 				.Method(Token + 376, ".ctor", 1, (self, args) => Zero(() =>
