@@ -20,6 +20,7 @@ public class ExtendTests
 		Assert.Equal("512 B", 512L.FormatNumberShort());
 		Assert.Equal("1.46 KB", 1500L.FormatNumberShort());
 		Assert.Equal("-2 MB", (-2L * 1024 * 1024).FormatNumberShort());
+		Assert.Equal("5 GB", (5L * 1024 * 1024 * 1024).FormatNumberShort());
 		Assert.Equal("1.5KB", 1536.FormatBytes(true));
 		Assert.Equal("2048 TB", (2048.0 * 1024 * 1024 * 1024 * 1024).FormatBytes(false));
 		Assert.Equal("5.00m", 5f.FormatDistance());

@@ -54,7 +54,7 @@ namespace Facepunch.Extend
 
 		public static string FormatNumberShort(this long number)
 		{
-			return NumberExtensions.FormatBytes<int>((int)number, false);
+			return NumberExtensions.FormatBytes<long>(number, false);
 		}
 
 		public static string FormatDistance(this float distance)
